@@ -85,6 +85,37 @@ namespace TestyJednostkoweUłamka
             
         }
 
+        [TestMethod]
+        //Test sprawdza największy wspólny dzielnik, gdy jeden z parametrów jest zerem 
+        public void TestObliczaniaNWDZZerem()
+        {
+            Assert.AreEqual((uint)5, Ułamek.ObliczNWD(0, 5));
+            Assert.AreEqual((uint)5, Ułamek.ObliczNWD(5, 0));
+        }
+
+        [TestMethod]
+        //Test sprawdza, czy program wypisuje ułamek przed i po uproszczeniu 
+        public void TestProgramu()
+        {
+            var wyjście = new System.IO.StringWriter();
+            Console.SetOut(wyjście);
+            new PrivateType(typeof(Program)).InvokeStatic("Main", new object[] { new string[0] });
+            Assert.AreEqual("16 / -12" + Environment.NewLine + "-4 / 3" + Environment.NewLine, wyjście.ToString());
+        }
+
+        [TestMethod]
+        //Test sprawdza przykłady klasy: wyświetlanie pola, metodę statyczną i metodę rozszerzającą 
+        public void TestKlasy()
+        {
+            var klasa = new Klasa { Własność = 7 };
+            var wyjście = new System.IO.StringWriter();
+            Console.SetOut(wyjście);
+            klasa.WyświetlaPole();
+            Assert.AreEqual("Pole: 7" + Environment.NewLine, wyjście.ToString());
+            Assert.AreEqual(7.0, klasa.ToDouble(0));
+            Assert.AreEqual("Metoda statyczna", Klasa.MetodaStatyczna());
+        }
+
         
         
     }
