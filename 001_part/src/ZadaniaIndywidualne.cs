@@ -48,7 +48,7 @@ namespace ProgramowanieObiektowe2
         public void Uprość()
         {
             int nwd = (int)ObliczNWD((uint)Math.Abs(Licznik), (uint)Math.Abs(Mianownik));
-            int znak = Math.Sign(Licznik * Mianownik);
+            int znak = Math.Sign(Licznik) * Math.Sign(Mianownik);
             Licznik = znak * Math.Abs(Licznik) / nwd;
             Mianownik = Math.Abs(Mianownik) / nwd;
         }

@@ -101,6 +101,9 @@ namespace TestyJednostkoweUłamka
             Console.SetOut(wyjście);
             new PrivateType(typeof(Program)).InvokeStatic("Main", new object[] { new string[0] });
             Assert.AreEqual("16 / -12" + Environment.NewLine + "-4 / 3" + Environment.NewLine, wyjście.ToString());
+            var duży = new Ułamek(300000, -400000);
+            duży.Uprość();
+            Assert.AreEqual("-3 / 4", duży.ToString());
         }
 
         [TestMethod]
